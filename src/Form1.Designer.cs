@@ -2057,7 +2057,9 @@ namespace TakeshiMaker
                 }
             }
             // カーソル入力位置を文字置換に合わせて変更する
+            richTextBoxPass.TextChanged -= richTextBoxPass_TextChanged;
             richTextBoxPass.Text = lblPass;
+            richTextBoxPass.TextChanged += richTextBoxPass_TextChanged;
             if (iCorrectPos < 0) {
                 iCorrectPos = 0;
             }

@@ -15,7 +15,7 @@ namespace TakeshiMaker.Tests
         {
             string title = null;
             bool icon = false;
-            int checkBoxes = 0, spinners = 0, passButtons = 0;
+            int checkBoxes = 0, spinners = 0, passButtons = 0, fields = 0;
             using (Timer timer = new Timer { Interval = 50 }) {
                 timer.Tick += (sender, e) => {
                     Form1 form = Application.OpenForms.OfType<Form1>().FirstOrDefault();
@@ -25,13 +25,10 @@ namespace TakeshiMaker.Tests
                     timer.Stop();
                     title = form.Text;
                     icon = form.Icon != null;
-                    checkBoxes = form.Controls.Find("groupBox1", false)[0].Parent.Controls.Cast<Control>()
-                        .OfType<GroupBox>().Sum(g => g.Controls.OfType<CheckBox>().Count());
+                    checkBoxes = form.Controls.OfType<GroupBox>().Sum(g => g.Controls.OfType<CheckBox>().Count());
                     spinners = Enumerable.Range(1, 10).Count(i => form.Controls.Find("nu_PassPattern_" + i, true).FirstOrDefault() is NumericUpDownEx);
                     passButtons = Enumerable.Range(1, 20).Count(i => form.Controls.Find("button_Pass" + i, true).Length == 1);
-                    Assert.Single(form.Controls.Find("textBoxMoney", true));
-                    Assert.Single(form.Controls.Find("textBoxLife", true));
-                    Assert.Single(form.Controls.Find("richTextBoxPass", true));
+                    fields = new[] { "textBoxMoney", "textBoxLife", "richTextBoxPass" }.Count(name => form.Controls.Find(name, true).Length == 1);
                     form.Close();
                 };
                 timer.Start();
@@ -42,6 +39,7 @@ namespace TakeshiMaker.Tests
             Assert.Equal(57, checkBoxes);
             Assert.Equal(10, spinners);
             Assert.Equal(20, passButtons);
+            Assert.Equal(3, fields);
         }
 
         [Fact]
@@ -70,8 +68,7 @@ namespace TakeshiMaker.Tests
         public void Analyse_GivesBackTheSettingsThatGenerateUsed()
         {
             using (Form1 form = Ui.ShowMain()) {
-                CheckBox[] boxes = form.Controls.Find("groupBox1", false)[0].Parent.Controls.OfType<GroupBox>()
-                    .SelectMany(g => g.Controls.OfType<CheckBox>()).Where(c => c.Enabled).ToArray();
+                CheckBox[] boxes = form.Controls.OfType<GroupBox>().SelectMany(g => g.Controls.OfType<CheckBox>()).Where(c => c.Enabled).ToArray();
                 for (int i = 0; i < boxes.Length; i++) {
                     boxes[i].Checked = i % 3 != 1;
                 }

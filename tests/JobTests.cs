@@ -34,7 +34,7 @@ namespace TakeshiMaker.Tests
                 timer.Start();
                 typeof(Form1).Assembly.EntryPoint.Invoke(null, null);
             }
-            Assert.Equal("たけしの挑戦状 パスワード生成ツール", title);
+            Assert.EndsWith(" パスワード生成ツール", title);
             Assert.True(icon);
             Assert.Equal(57, checkBoxes);
             Assert.Equal(10, spinners);

@@ -2261,9 +2261,6 @@ namespace TakeshiMaker
 
                 // 入力結果受け取り
                 passButton.Text = frmSecond.inputChar;
-    
-                // 任意でリソースを開放
-                frmSecond.Dispose();
 
                 // 1文字目～14文字目は対となる文字の入力値と整合性を取る
                 if (buttonNumber >= 1 && buttonNumber <= 14 && !String.IsNullOrEmpty(((Button)findCtl[0]).Text)) {
@@ -2311,6 +2308,8 @@ namespace TakeshiMaker
                 passText = passText.TrimEnd(null);
                 richTextBoxPass.Text = passText;
             }
+            // 任意でリソースを開放
+            frmSecond.Dispose();
         }
 
         private void button_Clear_Click(object sender, EventArgs e) {

@@ -1678,7 +1678,6 @@ namespace TakeshiMaker
 
             // 1文字目
             Int32 value = 0;
-            value = 0;
             if (cb_Flag_UseBarGold.Checked) {
                 value += 1;
             }
@@ -1902,11 +1901,11 @@ namespace TakeshiMaker
             value17 = work;
             button_Pass15.Text = passData[(Int32)nu_PassPattern_8.Value].Substring(value15, 1);
             // 16文字目（所持金2桁目）
-            button_Pass16.Text = passData[(Int32)value16 % 4].Substring(value16, 1);
+            button_Pass16.Text = passData[value16 % 4].Substring(value16, 1);
             // 17文字目（所持金3桁目）
             button_Pass17.Text = passData[(Int32)nu_PassPattern_9.Value].Substring(value17, 1);
             // 18文字目（所持金4桁目）
-            button_Pass18.Text = passData[(Int32)value18 % 4].Substring(value18, 1);
+            button_Pass18.Text = passData[value18 % 4].Substring(value18, 1);
             // 19文字目（体力1桁目）
             Int32 value19 = 0;
             Int32 value20 = 0;
@@ -1916,7 +1915,7 @@ namespace TakeshiMaker
             value19 = work2;
             button_Pass19.Text = passData[(Int32)nu_PassPattern_10.Value].Substring(value19, 1);
             // 20文字目（体力2桁目）
-            button_Pass20.Text = passData[(Int32)value20 % 4].Substring(value20, 1);
+            button_Pass20.Text = passData[value20 % 4].Substring(value20, 1);
 
             richTextBoxPass.Text = button_Pass1.Text + button_Pass2.Text + button_Pass3.Text + button_Pass4.Text + button_Pass5.Text + button_Pass6.Text + button_Pass7.Text + button_Pass8.Text + button_Pass9.Text + button_Pass10.Text + button_Pass11.Text + button_Pass12.Text + button_Pass13.Text + button_Pass14.Text + button_Pass15.Text + button_Pass16.Text + button_Pass17.Text + button_Pass18.Text + button_Pass19.Text + button_Pass20.Text;
 
